@@ -212,22 +212,22 @@ namespace Stubs
         private void AnswerVersion(Stream stream)
         {
             byte[] answer = new byte[] { 0x5F }.Concat(Encoding.ASCII.GetBytes(this.Version)).Concat(new byte[] { 0x00 }).ToArray();
-            stream.Write(answer, 0, answer.Length);
             this.Log.WriteLine("firmware version asked: " + this.Version);
+            stream.Write(answer, 0, answer.Length);
         }
 
         private void AnswerBodySize(Stream stream)
         {
             byte[] answer = new byte[] { 0x1B, 0x1C, 0x26 }.Concat(BitConverter.GetBytes(this.BodySize)).Concat(new byte[] { 0x00 }).ToArray();
-            stream.Write(answer, 0, answer.Length);
             this.Log.WriteLine("body size asked: " + this.BodySize);
+            stream.Write(answer, 0, answer.Length);
         }
 
         private void AnswerKeyCodes(Stream stream, byte[] header, string form)
         {
             byte[] answer = header.Concat(this.KeyCodes).Concat(new byte[] { 0x00 }).ToArray();
-            stream.Write(answer, 0, answer.Length);
             this.Log.WriteLine("{0} key code list asked: {1} images", form, this.KeyCodes.Length / 2);
+            stream.Write(answer, 0, answer.Length);
         }
 
         /// <summary>
@@ -248,8 +248,8 @@ namespace Stubs
                 this.usedMemory = Math.Max(this.usedMemory, offset + length);
             }
             byte[] answer = { 0x1B, 0x1C, 0x26, header[0], header[1], header[2], header[3], (byte)(accepted ? 0x00 : 0x01) };
-            stream.Write(answer, 0, answer.Length);
             this.Log.WriteLine("{0} packet at {1}, {2} bytes: {3}", form, offset, length, accepted ? "stored" : "refused");
+            stream.Write(answer, 0, answer.Length);
         }
 
         private static byte[] ReadExactly(Stream stream, int count)
