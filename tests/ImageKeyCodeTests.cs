@@ -14,10 +14,12 @@ namespace Tests
     /// </summary>
     public class ImageKeyCodeTests
     {
-        private static Standard Printer(string model, string keyCodes)
+        private readonly StringWriter log = new StringWriter();
+
+        private Standard Printer(string model, string keyCodes)
         {
             PrinterStandIn standIn = new PrinterStandIn(0, 16);
-            standIn.Log = TextWriter.Null;
+            standIn.Log = TextWriter.Synchronized(this.log);
             standIn.KeyCodes = Encoding.ASCII.GetBytes(keyCodes);
             standIn.Start();
             Standard printer = new Standard(model);
@@ -26,17 +28,18 @@ namespace Tests
         }
 
         [Theory]
-        [InlineData("HD100", "AB~~!\"")]
-        [InlineData("TP805", "AB~~!\"")]
-        [InlineData("HD100", "")]
-        [InlineData("TP805", "")]
-        public void GetImageListGivesThePrintersPairs(string model, string keyCodes)
+        [InlineData("HD100", "TSC", "AB~~!\"")]
+        [InlineData("TP805", "ESC", "AB~~!\"")]
+        [InlineData("HD100", "TSC", "")]
+        [InlineData("TP805", "ESC", "")]
+        public void GetImageListGivesThePrintersPairs(string model, string form, string keyCodes)
         {
-            Standard printer = Printer(model, keyCodes);
+            Standard printer = this.Printer(model, keyCodes);
 
             string pairs = string.Concat(printer.GetImageList().Select(kc => Encoding.ASCII.GetString(kc)));
 
             Assert.Equal(keyCodes, pairs);
+            Assert.StartsWith(form + " key code list asked", this.log.ToString());
             Assert.False(printer.currentPort.IsOpen);
         }
 
@@ -45,7 +48,7 @@ namespace Tests
         [InlineData(0x10, 0x7F, ' ', '!')]
         public void GetUniqueKCSkipsHeldPairsAndCarriesIntoKc1(int kc1, int kc2, char expected1, char expected2)
         {
-            Standard printer = Printer("TP805", "A~B B!  ");
+            Standard printer = this.Printer("TP805", "A~B B!  ");
             byte first = (byte)kc1;
             byte second = (byte)kc2;
 
