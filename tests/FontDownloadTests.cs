@@ -4,6 +4,7 @@ using System.IO;
 using System.Linq;
 using System.Net;
 using System.Net.Sockets;
+using System.Threading;
 
 using BRITETO.EntLib.Ports;
 using BRITETO.PrintCenter.DataWrapper;
@@ -115,6 +116,7 @@ namespace Tests
             Assert.True(this.Printer("TP805").q2p9zFont(this.file));
 
             Assert.Equal(data, this.standIn.FontData);
+            SpinWait.SpinUntil(() => this.log.ToString().Contains("reset_printer"), 5000); // sent last, just before the port closes
             Assert.EndsWith("font_download packet at 2048, 452 bytes: stored\nreset_printer\n", this.log.ToString().Replace("\r", ""));
             Assert.Equal(DownloadNoticeEventType.CompleteSucceed, this.notices.Last());
         }
