@@ -190,18 +190,13 @@ namespace Stubs
             while ((b = stream.ReadByte()) >= 0)
             {
                 pending.Append((char)b);
-                Action<Stream> handler;
-                while (pending.Length > 0 && !this.commands.TryGetValue(pending.ToString(), out handler))
+                while (pending.Length > 0 && !this.commands.Keys.Any(command => command.StartsWith(pending.ToString(), StringComparison.Ordinal)))
                 {
-                    string prefix = pending.ToString();
-                    if (this.commands.Keys.Any(command => command.StartsWith(prefix, StringComparison.Ordinal)))
-                    {
-                        break;
-                    }
                     this.Log.WriteLine("unknown byte 0x{0:X2} dropped", (int)pending[0]);
                     pending.Remove(0, 1);
                 }
-                if (pending.Length > 0 && this.commands.TryGetValue(pending.ToString(), out handler))
+                Action<Stream> handler;
+                if (this.commands.TryGetValue(pending.ToString(), out handler))
                 {
                     pending.Clear();
                     handler(stream);
