@@ -1,5 +1,5 @@
 // Stand-in for the printer, a device that isn't here: a TCP server on 127.0.0.1 that answers the commands
-// of BRITETO.Printer as ../shared/DESIGN.md ('Wire protocol') gives them. It keeps a font memory, the
+// that src/BasePrinter.cs and src/BasePrinter.Communication.cs send. It keeps a font memory, the
 // image key codes, a firmware version and a packet body size, serves one connection after another and
 // prints one line for each command it handles. It prints nothing on paper.
 using System;
