@@ -540,7 +540,7 @@ namespace BRITETO.Printer
 
         // 点击测试日志及DFU操作，有些机型不支持这两种操作，生产这边指定账号登录后可以不通上位机操作那种几型
         //support JieLi IC, PPTII_A series, PPTII_A_COM
-        public static string NIsbtnDFU = Deli_POS + ",HM-C400,MPT-II-LV,MPT-III,";
+        public static string NIsbtnDFU = Deli_POS + ",HM-C400,MPTII-LV,MPT-III,";
 
 
         /// <summary>
