@@ -338,6 +338,7 @@ namespace BRITETO.Printer
             }
             catch (Exception ex)
             {
+                this.currentPort.ClosePort();
                 System.Windows.Forms.MessageBox.Show(ex.Message);
                 return false;
             }
@@ -637,6 +638,7 @@ namespace BRITETO.Printer
             }
             catch (Exception ex)
             {
+                this.currentPort.ClosePort();
                 System.Windows.Forms.MessageBox.Show(ex.Message);
                 return false;
             }
