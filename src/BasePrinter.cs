@@ -52,6 +52,7 @@ namespace BRITETO.Printer
             long totalDownloadedSize = 0;
 
             bool bIsSucceed = false;
+            bool bIsCancelled = false;
 
             bool isOpenPort = this.currentPort.IsOpen;
 
@@ -277,10 +278,11 @@ namespace BRITETO.Printer
                     this.FireDownloadEvent(noticeEventArgs);
                 }
 
+                bIsCancelled = this.CancelCommunication;
                 this.CancelCommunication = false;
             }
 
-            if (!CancelCommunication)
+            if (!bIsCancelled)
             {
                 noticeEventArgs.EventType = (bIsSucceed == false ? DownloadNoticeEventType.CompleteWithWarning : DownloadNoticeEventType.CompleteSucceed);
                 noticeEventArgs.TotalDownloadedSize = totalDownloadedSize;
@@ -316,6 +318,7 @@ namespace BRITETO.Printer
             long totalDownloadedSize = 0;
 
             bool bIsSucceed = false;
+            bool bIsCancelled = false;
 
             bool isOpenPort = this.currentPort.IsOpen;
 
@@ -576,10 +579,11 @@ namespace BRITETO.Printer
                     this.FireDownloadEvent(noticeEventArgs);
                 }
 
+                bIsCancelled = this.CancelCommunication;
                 this.CancelCommunication = false;
             }
 
-            if (!CancelCommunication)
+            if (!bIsCancelled)
             {
                 noticeEventArgs.EventType = (bIsSucceed == false ? DownloadNoticeEventType.CompleteWithWarning : DownloadNoticeEventType.CompleteSucceed);
                 noticeEventArgs.TotalDownloadedSize = totalDownloadedSize;
@@ -616,6 +620,7 @@ namespace BRITETO.Printer
             long totalDownloadedSize = 0;
 
             bool bIsSucceed = false;
+            bool bIsCancelled = false;
 
             bool isOpenPort = this.currentPort.IsOpen;
 
@@ -894,10 +899,11 @@ namespace BRITETO.Printer
                     this.FireDownloadEvent(noticeEventArgs);
                 }
 
+                bIsCancelled = this.CancelCommunication;
                 this.CancelCommunication = false;
             }
 
-            if (!CancelCommunication)
+            if (!bIsCancelled)
             {
                 noticeEventArgs.EventType = (bIsSucceed == false ? DownloadNoticeEventType.CompleteWithWarning : DownloadNoticeEventType.CompleteSucceed);
                 noticeEventArgs.TotalDownloadedSize = totalDownloadedSize;

@@ -183,6 +183,42 @@ namespace Tests
         }
 
         [Fact]
+        public void CancelWhileWaitingForTheAnswerEndsWithoutCompletion()
+        {
+            TcpListener silent = new TcpListener(IPAddress.Loopback, 0);
+            silent.Start();
+            try
+            {
+                this.WriteFile(2000);
+                Standard printer = this.Printer("TP805", ((IPEndPoint)silent.LocalEndpoint).Port);
+                Thread listener = new Thread(() =>
+                {
+                    byte[] buffer = new byte[4096];
+                    using (NetworkStream stream = silent.AcceptTcpClient().GetStream())
+                    {
+                        stream.Read(buffer, 0, buffer.Length);
+                        printer.CancelCommunication = true; // the packet is sent: the reading loop ends in an exception
+                        while (stream.Read(buffer, 0, buffer.Length) > 0)
+                        {
+                        }
+                    }
+                });
+                listener.Start();
+
+                Assert.False(printer.q2p9z2a7(this.file));
+
+                Assert.False(printer.CancelCommunication);
+                Assert.Equal(DownloadNoticeEventType.ClosePort, this.notices.Last());
+                Assert.DoesNotContain(DownloadNoticeEventType.Error, this.notices.ToArray());
+                listener.Join();
+            }
+            finally
+            {
+                silent.Stop();
+            }
+        }
+
+        [Fact]
         public void CancelFromANoticeStopsTheDownload()
         {
             this.WriteFile(3000);
