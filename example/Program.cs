@@ -48,10 +48,10 @@ namespace Example
             switch (args[3] + "/" + args.Length)
             {
                 case "font/5":
-                    result = printer.ks6ie8xm3(args[4]);
+                    result = printer.DownloadFonts(args[4]);
                     break;
                 case "ota/5":
-                    result = printer.q2p9z2a7(args[4]);
+                    result = printer.q2p9zOta(args[4]);
                     break;
                 case "autofont/5":
                     result = printer.q2p9zFont(args[4]);

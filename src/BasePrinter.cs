@@ -32,7 +32,7 @@ namespace BRITETO.Printer
         /// </summary>
         /// <param name="fileName">下载的字库文件</param>
         /// <returns>是否下载成功</returns>
-        public bool ks6ie8xm3(string fileName)
+        public bool DownloadFonts(string fileName)
         {
             DownloadNoticeEventArgs noticeEventArgs = new DownloadNoticeEventArgs();
 
@@ -298,7 +298,7 @@ namespace BRITETO.Printer
         /// </summary>
         /// <param name="fileName"></param>
         /// <returns></returns>
-        public bool q2p9z2a7(string fileName)
+        public bool q2p9zOta(string fileName)
         {
             DownloadNoticeEventArgs noticeEventArgs = new DownloadNoticeEventArgs();
 

@@ -64,11 +64,11 @@ namespace Tests
         }
 
         [Fact]
-        public void Ks6ie8xm3StoresTheFile()
+        public void DownloadFontsStoresTheFile()
         {
             byte[] data = this.WriteFile(5000);
 
-            Assert.True(this.Printer("TP805").ks6ie8xm3(this.file));
+            Assert.True(this.Printer("TP805").DownloadFonts(this.file));
 
             Assert.Equal(data, this.standIn.FontData);
             Assert.Contains("ota packet at 4032, 968 bytes: stored", this.log.ToString());
@@ -85,23 +85,23 @@ namespace Tests
         [InlineData("TP805", "2.0.10", "ota")]
         [InlineData("SM-L200", "3.0.1", "old font")]
         [InlineData("SM-L200", "3.0.2", "ota")]
-        public void Ks6ie8xm3HeaderFollowsTheFirmwareVersion(string model, string version, string form)
+        public void DownloadFontsHeaderFollowsTheFirmwareVersion(string model, string version, string form)
         {
             byte[] data = this.WriteFile(100);
             this.standIn.Version = version;
 
-            Assert.True(this.Printer(model).ks6ie8xm3(this.file));
+            Assert.True(this.Printer(model).DownloadFonts(this.file));
 
             Assert.Equal(data, this.standIn.FontData);
             Assert.Contains(form + " packet at 0, 100 bytes: stored", this.log.ToString());
         }
 
         [Fact]
-        public void Q2p9z2a7StoresTheFile()
+        public void Q2p9zOtaStoresTheFile()
         {
             byte[] data = this.WriteFile(2500);
 
-            Assert.True(this.Printer("TP805").q2p9z2a7(this.file));
+            Assert.True(this.Printer("TP805").q2p9zOta(this.file));
 
             Assert.Equal(data, this.standIn.FontData);
             Assert.Contains("ota packet at 2048, 452 bytes: stored", this.log.ToString());
@@ -127,7 +127,7 @@ namespace Tests
             byte[] data = this.WriteFile(1500);
             this.standIn.BodySize = 700;
 
-            Assert.True(this.Printer("HM-A300S").q2p9z2a7(this.file));
+            Assert.True(this.Printer("HM-A300S").q2p9zOta(this.file));
 
             Assert.Equal(data, this.standIn.FontData);
             Assert.Contains("ota packet at 700, 700 bytes: stored", this.log.ToString());
@@ -135,15 +135,15 @@ namespace Tests
         }
 
         [Theory]
-        [InlineData("ks6ie8xm3")]
-        [InlineData("q2p9z2a7")]
+        [InlineData("DownloadFonts")]
+        [InlineData("q2p9zOta")]
         [InlineData("q2p9zFont")]
         public void MissingFileEndsInNoSelectedFiles(string method)
         {
             Standard printer = this.Printer("TP805");
             string missing = this.file + ".missing";
 
-            bool result = method == "ks6ie8xm3" ? printer.ks6ie8xm3(missing) : method == "q2p9z2a7" ? printer.q2p9z2a7(missing) : printer.q2p9zFont(missing);
+            bool result = method == "DownloadFonts" ? printer.DownloadFonts(missing) : method == "q2p9zOta" ? printer.q2p9zOta(missing) : printer.q2p9zFont(missing);
 
             Assert.False(result);
             Assert.Equal(new[] { DownloadNoticeEventType.Error }, this.notices.ToArray());
@@ -155,7 +155,7 @@ namespace Tests
         {
             this.WriteFile(10000);
 
-            Assert.False(this.Printer("TP805").q2p9z2a7(this.file));
+            Assert.False(this.Printer("TP805").q2p9zOta(this.file));
 
             Assert.Equal(4, this.log.ToString().Split('\n').Count(line => line.StartsWith("ota packet at 8192, 1024 bytes: refused")));
             Assert.Equal(ResourceMine.DownloadFontAsFileCodeError, this.errorMessage);
@@ -171,7 +171,7 @@ namespace Tests
             {
                 this.WriteFile(2000);
 
-                Assert.False(this.Printer("TP805", ((IPEndPoint)silent.LocalEndpoint).Port).q2p9z2a7(this.file));
+                Assert.False(this.Printer("TP805", ((IPEndPoint)silent.LocalEndpoint).Port).q2p9zOta(this.file));
 
                 Assert.Equal(ResourceMine.DownloadFontConnectError, this.errorMessage);
                 Assert.DoesNotContain(DownloadNoticeEventType.CompleteOnePacket, this.notices.ToArray());
@@ -205,7 +205,7 @@ namespace Tests
                 });
                 listener.Start();
 
-                Assert.False(printer.q2p9z2a7(this.file));
+                Assert.False(printer.q2p9zOta(this.file));
 
                 Assert.False(printer.CancelCommunication);
                 Assert.Equal(DownloadNoticeEventType.ClosePort, this.notices.Last());
@@ -231,7 +231,7 @@ namespace Tests
                 }
             };
 
-            Assert.False(printer.q2p9z2a7(this.file));
+            Assert.False(printer.q2p9zOta(this.file));
 
             Assert.False(printer.CancelCommunication);
             Assert.Equal(1, this.notices.Count(type => type == DownloadNoticeEventType.CompleteOnePacket));
