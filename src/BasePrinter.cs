@@ -145,35 +145,35 @@ namespace BRITETO.Printer
                         if (!bByts)
                         {
                             #region
-                            blockData[0] = (byte)0x1B;
-                            blockData[1] = (byte)0x1D;
-                            blockData[2] = (byte)0x3F;
-                            blockData[3] = (byte)48;
-                            blockData[4] = (byte)49;
-                            blockData[5] = (byte)10;
-                            blockData[6] = (byte)0x00;
+                            blockData[0] = 0x1B;
+                            blockData[1] = 0x1D;
+                            blockData[2] = 0x3F;
+                            blockData[3] = 48;
+                            blockData[4] = 49;
+                            blockData[5] = 10;
+                            blockData[6] = 0x00;
                             #endregion
                         }
                         else
                         {
                             #region
-                            blockData[0] = (byte)0x1B;
-                            blockData[1] = (byte)0x1C;
-                            blockData[2] = (byte)0x26;
-                            blockData[3] = (byte)0x20;
-                            blockData[4] = (byte)0x56;
-                            blockData[5] = (byte)0x31;
-                            blockData[6] = (byte)0x20;
-                            blockData[7] = (byte)0x64;
-                            blockData[8] = (byte)0x6f;
-                            blockData[9] = (byte)0x20;
-                            blockData[10] = (byte)0x22;
-                            blockData[11] = (byte)0x6f;
-                            blockData[12] = (byte)0x74;
-                            blockData[13] = (byte)0x61;
-                            blockData[14] = (byte)0x22;
-                            blockData[15] = (byte)0x0d;
-                            blockData[16] = (byte)0x0a;
+                            blockData[0] = 0x1B;
+                            blockData[1] = 0x1C;
+                            blockData[2] = 0x26;
+                            blockData[3] = 0x20;
+                            blockData[4] = 0x56;
+                            blockData[5] = 0x31;
+                            blockData[6] = 0x20;
+                            blockData[7] = 0x64;
+                            blockData[8] = 0x6f;
+                            blockData[9] = 0x20;
+                            blockData[10] = 0x22;
+                            blockData[11] = 0x6f;
+                            blockData[12] = 0x74;
+                            blockData[13] = 0x61;
+                            blockData[14] = 0x22;
+                            blockData[15] = 0x0d;
+                            blockData[16] = 0x0a;
                             #endregion
                         }
 
@@ -182,9 +182,9 @@ namespace BRITETO.Printer
                             fs.Read(blockData, headerLen, nWriteBytes);
                         }
                         ByteArrayUtility.Int32ToByteArray((i * iPackSize), blockData, bByts ? 17 : 7);
-                        ByteArrayUtility.Int32ToByteArray((int)nWriteBytes, blockData, bByts ? 21 : 11);
-                        uint crc = this.Crc32Calc(blockData, (uint)headerLen, (uint)nWriteBytes);
-                        ByteArrayUtility.Int32ToByteArray((long)crc, blockData, bByts ? 25 : 15);
+                        ByteArrayUtility.Int32ToByteArray(nWriteBytes, blockData, bByts ? 21 : 11);
+                        uint crc = this.Crc32Calc(blockData, headerLen, (uint)nWriteBytes);
+                        ByteArrayUtility.Int32ToByteArray(crc, blockData, bByts ? 25 : 15);
                         retryTime = 0;
                         do
                         {
@@ -226,7 +226,7 @@ namespace BRITETO.Printer
                                     throw new ExceptionData(ResourceMine.DownloadFontConnectError, ExceptionAction.All);
                                 }
 
-                                bIsSucceed = (retData[0] == (byte)0x1B && retData[1] == (byte)0x1C && retData[2] == (byte)0x26 && retData[7] == (byte)0x00);
+                                bIsSucceed = (retData[0] == 0x1B && retData[1] == 0x1C && retData[2] == 0x26 && retData[7] == 0x00);
                             }
                             catch (Exception ex)
                             {
@@ -263,7 +263,7 @@ namespace BRITETO.Printer
                 if (!CancelCommunication)
                 {
                     noticeEventArgs.EventType = DownloadNoticeEventType.Error;
-                    noticeEventArgs.ErrorMessage = (ex is ExceptionData) ? ((ExceptionData)ex).Message : ex.Message;
+                    noticeEventArgs.ErrorMessage = ex.Message;
                     noticeEventArgs.OccuredException = ex;
                     this.FireDownloadEvent(noticeEventArgs);
                     return false;
@@ -426,23 +426,23 @@ namespace BRITETO.Printer
                         }
                         blockData = new byte[headerLen + nWriteBytes];
                         #region
-                        blockData[0] = (byte)0x1B;
-                        blockData[1] = (byte)0x1C;
-                        blockData[2] = (byte)0x26;
-                        blockData[3] = (byte)0x20;
-                        blockData[4] = (byte)0x56;
-                        blockData[5] = (byte)0x31;
-                        blockData[6] = (byte)0x20;
-                        blockData[7] = (byte)0x64;
-                        blockData[8] = (byte)0x6f;
-                        blockData[9] = (byte)0x20;
-                        blockData[10] = (byte)0x22;
-                        blockData[11] = (byte)0x6f;
-                        blockData[12] = (byte)0x74;
-                        blockData[13] = (byte)0x61;
-                        blockData[14] = (byte)0x22;
-                        blockData[15] = (byte)0x0d;
-                        blockData[16] = (byte)0x0a;
+                        blockData[0] = 0x1B;
+                        blockData[1] = 0x1C;
+                        blockData[2] = 0x26;
+                        blockData[3] = 0x20;
+                        blockData[4] = 0x56;
+                        blockData[5] = 0x31;
+                        blockData[6] = 0x20;
+                        blockData[7] = 0x64;
+                        blockData[8] = 0x6f;
+                        blockData[9] = 0x20;
+                        blockData[10] = 0x22;
+                        blockData[11] = 0x6f;
+                        blockData[12] = 0x74;
+                        blockData[13] = 0x61;
+                        blockData[14] = 0x22;
+                        blockData[15] = 0x0d;
+                        blockData[16] = 0x0a;
                         #endregion
 
                         if (nWriteBytes > 0)
@@ -450,11 +450,11 @@ namespace BRITETO.Printer
                             fs.Read(blockData, headerLen, nWriteBytes);
                         }
                         ByteArrayUtility.Int32ToByteArray((i * iPackSize), blockData, 17);
-                        ByteArrayUtility.Int32ToByteArray((int)nWriteBytes, blockData, 21);
+                        ByteArrayUtility.Int32ToByteArray(nWriteBytes, blockData, 21);
 
                         #region CRC
-                        uint crc = this.Crc32Calc(blockData, (uint)headerLen, (uint)nWriteBytes);
-                        ByteArrayUtility.Int32ToByteArray((long)crc, blockData, 25);
+                        uint crc = this.Crc32Calc(blockData, headerLen, (uint)nWriteBytes);
+                        ByteArrayUtility.Int32ToByteArray(crc, blockData, 25);
                         #endregion
 
                         retryTime = 0;
@@ -525,7 +525,7 @@ namespace BRITETO.Printer
                                     throw new ExceptionData(ResourceMine.DownloadFontConnectError, ExceptionAction.All);
                                 }
 
-                                bIsSucceed = (retData[0] == (byte)0x1B && retData[1] == (byte)0x1C && retData[2] == (byte)0x26 && retData[7] == (byte)0x00);
+                                bIsSucceed = (retData[0] == 0x1B && retData[1] == 0x1C && retData[2] == 0x26 && retData[7] == 0x00);
                             }
                             catch (Exception ex)
                             {
@@ -564,7 +564,7 @@ namespace BRITETO.Printer
                 {
                     noticeEventArgs.EventType = DownloadNoticeEventType.Error;
 
-                    noticeEventArgs.ErrorMessage = (ex is ExceptionData) ? ((ExceptionData)ex).Message : ex.Message;
+                    noticeEventArgs.ErrorMessage = ex.Message;
                     noticeEventArgs.OccuredException = ex;
                     this.FireDownloadEvent(noticeEventArgs);
                     return false;
@@ -734,33 +734,33 @@ namespace BRITETO.Printer
                         }
                         blockData = new byte[headerLen + nWriteBytes];
                         #region
-                        blockData[0] = (byte)0x1B;
-                        blockData[1] = (byte)0x1C;
-                        blockData[2] = (byte)0x26;
-                        blockData[3] = (byte)0x20;
-                        blockData[4] = (byte)0x56;
-                        blockData[5] = (byte)0x31;
-                        blockData[6] = (byte)0x20;
-                        blockData[7] = (byte)0x64;
-                        blockData[8] = (byte)0x6f;
-                        blockData[9] = (byte)0x20;
-                        blockData[10] = (byte)0x22;
-                        blockData[11] = (byte)0x66;
-                        blockData[12] = (byte)0x6f;
-                        blockData[13] = (byte)0x6e;
-                        blockData[14] = (byte)0x74;
-                        blockData[15] = (byte)0x5f;
-                        blockData[16] = (byte)0x64;
-                        blockData[17] = (byte)0x6f;
-                        blockData[18] = (byte)0x77;
-                        blockData[19] = (byte)0x6e;
-                        blockData[20] = (byte)0x6c;
-                        blockData[21] = (byte)0x6f;
-                        blockData[22] = (byte)0x61;
-                        blockData[23] = (byte)0x64;
-                        blockData[24] = (byte)0x22;
-                        blockData[25] = (byte)0x0d;
-                        blockData[26] = (byte)0x0a;
+                        blockData[0] = 0x1B;
+                        blockData[1] = 0x1C;
+                        blockData[2] = 0x26;
+                        blockData[3] = 0x20;
+                        blockData[4] = 0x56;
+                        blockData[5] = 0x31;
+                        blockData[6] = 0x20;
+                        blockData[7] = 0x64;
+                        blockData[8] = 0x6f;
+                        blockData[9] = 0x20;
+                        blockData[10] = 0x22;
+                        blockData[11] = 0x66;
+                        blockData[12] = 0x6f;
+                        blockData[13] = 0x6e;
+                        blockData[14] = 0x74;
+                        blockData[15] = 0x5f;
+                        blockData[16] = 0x64;
+                        blockData[17] = 0x6f;
+                        blockData[18] = 0x77;
+                        blockData[19] = 0x6e;
+                        blockData[20] = 0x6c;
+                        blockData[21] = 0x6f;
+                        blockData[22] = 0x61;
+                        blockData[23] = 0x64;
+                        blockData[24] = 0x22;
+                        blockData[25] = 0x0d;
+                        blockData[26] = 0x0a;
                         #endregion
 
                         if (nWriteBytes > 0)
@@ -768,11 +768,11 @@ namespace BRITETO.Printer
                             fs.Read(blockData, headerLen, nWriteBytes);
                         }
                         ByteArrayUtility.Int32ToByteArray((i * iPackSize), blockData, 27);
-                        ByteArrayUtility.Int32ToByteArray((int)nWriteBytes, blockData, 31);
+                        ByteArrayUtility.Int32ToByteArray(nWriteBytes, blockData, 31);
 
                         #region CRC
-                        uint crc = this.Crc32Calc(blockData, (uint)headerLen, (uint)nWriteBytes);
-                        ByteArrayUtility.Int32ToByteArray((long)crc, blockData, 35);
+                        uint crc = this.Crc32Calc(blockData, headerLen, (uint)nWriteBytes);
+                        ByteArrayUtility.Int32ToByteArray(crc, blockData, 35);
                         #endregion
 
                         retryTime = 0;
@@ -843,7 +843,7 @@ namespace BRITETO.Printer
                                     throw new ExceptionData(ResourceMine.DownloadFontConnectError, ExceptionAction.All);
                                 }
 
-                                bIsSucceed = (retData[0] == (byte)0x1B && retData[1] == (byte)0x1C && retData[2] == (byte)0x26 && retData[7] == (byte)0x00);
+                                bIsSucceed = (retData[0] == 0x1B && retData[1] == 0x1C && retData[2] == 0x26 && retData[7] == 0x00);
                             }
                             catch (Exception ex)
                             {
@@ -884,7 +884,7 @@ namespace BRITETO.Printer
                 {
                     noticeEventArgs.EventType = DownloadNoticeEventType.Error;
 
-                    noticeEventArgs.ErrorMessage = (ex is ExceptionData) ? ((ExceptionData)ex).Message : ex.Message;
+                    noticeEventArgs.ErrorMessage = ex.Message;
                     noticeEventArgs.OccuredException = ex;
                     this.FireDownloadEvent(noticeEventArgs);
                     return false;
