@@ -971,7 +971,7 @@ namespace BRITETO.Printer
                 int tempLength = 0;
                 try
                 {
-                    tempLength = this.ReadData(ref retData, 0, 1024 * 1, 5, true);
+                    tempLength = this.ReadData(ref retData, 0, retData.Length, 5, true);
                 }
                 catch { }
                 if (tempLength > 5 && retData[tempLength - 1] == 0x00)
