@@ -92,9 +92,9 @@ namespace BRITETO.Printer
                 noticeEventArgs.TotalDownloadedSize = 0;
                 noticeEventArgs.TotalDownloadedPackageCount = 0;
 
-                bool bByts = this.CheckVersionESC((GlobalConst.IsbtnDFUByBT_L200Ver.Contains("," + this.ModelName + ","))?"3.0.2":"2.0.3", 0);
+                bool bIsNewVersion = this.CheckVersionESC((GlobalConst.IsbtnDFUByBT_L200Ver.Contains("," + this.ModelName + ","))?"3.0.2":"2.0.3", 0);
 
-                byte headerLen = (byte)(bByts ? 29 : 19);
+                byte headerLen = (byte)(bIsNewVersion ? 29 : 19);
                 byte[] blockData = null;
 
                 retData = new byte[8];
@@ -142,7 +142,7 @@ namespace BRITETO.Printer
                             nWriteBytes = iFileSize;
                         }
                         blockData = new byte[headerLen + nWriteBytes];
-                        if (!bByts)
+                        if (!bIsNewVersion)
                         {
                             #region
                             blockData[0] = 0x1B;
@@ -181,10 +181,10 @@ namespace BRITETO.Printer
                         {
                             fs.Read(blockData, headerLen, nWriteBytes);
                         }
-                        ByteArrayUtility.Int32ToByteArray((i * iPackSize), blockData, bByts ? 17 : 7);
-                        ByteArrayUtility.Int32ToByteArray(nWriteBytes, blockData, bByts ? 21 : 11);
+                        ByteArrayUtility.Int32ToByteArray((i * iPackSize), blockData, bIsNewVersion ? 17 : 7);
+                        ByteArrayUtility.Int32ToByteArray(nWriteBytes, blockData, bIsNewVersion ? 21 : 11);
                         uint crc = this.Crc32Calc(blockData, headerLen, (uint)nWriteBytes);
-                        ByteArrayUtility.Int32ToByteArray(crc, blockData, bByts ? 25 : 15);
+                        ByteArrayUtility.Int32ToByteArray(crc, blockData, bIsNewVersion ? 25 : 15);
                         retryTime = 0;
                         do
                         {
